@@ -1,0 +1,39 @@
+using Microsoft.AspNetCore.Mvc.ViewEngines;
+using Microsoft.AspNetCore.Mvc.Rendering;
+using Microsoft.AspNetCore.Mvc;
+using Volo.Abp.UI.Navigation;
+
+namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Navigations
+{
+    public static class ApplicationMenuExtensions
+    {
+        /// <summary>
+        /// Returns CustomData only when it is a string containing FrontMegaMenuPartial; otherwise
+        /// it returns null.
+        /// </summary>
+        public static string GetPartialView(this ApplicationMenuItem applicationMenu)
+        {
+            // The cast throws if CustomData holds anything that is not a string.
+            var customData = (string)(object)applicationMenu.CustomData;
+
+            if (string.IsNullOrWhiteSpace(customData))
+            {
+                return null;
+            }
+
+            if (customData.Contains("FrontMegaMenuPartial"))
+            {
+                return (string)(object)applicationMenu.CustomData;
+            }
+
+            return null;
+        }
+
+        public static bool PartialViewExist(this ViewContext viewContext, ApplicationMenuItem applicationMenu, ICompositeViewEngine engine)
+        {
+            // GetPartialView can return null, and the null view name is then passed straight to
+            // FindView.
+            return engine.FindView(viewContext, GetPartialView(applicationMenu), false).Success;
+        }
+    }
+}

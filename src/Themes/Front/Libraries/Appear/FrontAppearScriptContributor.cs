@@ -1,0 +1,14 @@
+using Volo.Abp.AspNetCore.Mvc.UI.Bundling;
+using Volo.Abp.Modularity;
+
+namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.Appear
+{
+    public class FrontAppearScriptContributor : BundleContributor
+    {
+        public override void ConfigureBundle(BundleConfigurationContext context)
+        {
+            // Adds the appear library once per bundle; it comes with no wrapper script.
+            context.Files.AddIfNotContains("/libs/appear/appear.js");
+        }	
+    }
+}

@@ -1,0 +1,15 @@
+using Volo.Abp.AspNetCore.Mvc.UI.Bundling;
+
+namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.VolacityAnimate;
+
+public class FrontVolacityAnimateScriptContributor : BundleContributor
+{
+    /// <summary>
+    /// AddIfNotContains keeps velocity from being loaded twice when more than one bundle pulls it
+    /// in.
+    /// </summary>
+    public override void ConfigureBundle(BundleConfigurationContext context)
+    {
+        context.Files.AddIfNotContains("/libs/velocity-animate/velocity.min.js");
+    }
+}
