@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Themes_Front_Components_Public_Header_Topbar_Default), @"mvc.1.0.view", @"/Themes/Front/Components/Public/Header/Topbar/Default.cshtml")]
 namespace AspNetCoreGeneratedDocument
 {
     using System.Linq;
