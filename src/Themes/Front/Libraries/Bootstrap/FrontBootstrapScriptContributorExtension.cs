@@ -5,10 +5,10 @@ using Volo.Abp.Modularity;
 namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.Bootstrap
 {
     /// <summary>
-    /// The dependency is Bootstrap's style contributor while this one adds scripts; it still makes
-    /// Bootstrap's style bundle first.
+    /// Depends on Bootstrap's script contributor, so Bootstrap's script is in the bundle before
+    /// these wrappers.
     /// </summary>
-    [DependsOn(typeof(BootstrapStyleContributor))]
+    [DependsOn(typeof(BootstrapScriptContributor))]
     public class FrontBootstrapScriptContributorExtension : BundleContributor
     {
         public override void ConfigureBundle(BundleConfigurationContext context)
