@@ -3,8 +3,5 @@ namespace Volo.Abp.AspNetCore.Mvc.UI.Alerts;
 
 public enum AlertType
 {
-    Info,
-    Success,
-    Warning,
-    Danger
+    Info
 }

@@ -11,7 +11,7 @@ public class ApplicationMenuItem
 
     public string? Url { get; }
 
-    public object? CustomData { get; set; }
+    public object? CustomData { get; }
 
     public List<ApplicationMenuItem> Items { get; } = new();
 
