@@ -71,7 +71,7 @@ public class BundleManager : ITransientDependency
 
         await ((BundleContributor)Activator.CreateInstance(contributorType)!).ConfigureBundleAsync(context);
 
-        foreach (var extension in ContributorOptions.Extensions(contributorType))
+        foreach (var extension in ContributorOptions.AllExtensions.GetOrDefault(contributorType) ?? new BundleContributorCollection())
         {
             await ContributeAsync(extension, context, contributed);
         }
