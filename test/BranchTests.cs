@@ -1,5 +1,7 @@
 using System.Text.RegularExpressions;
+using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.Mvc.ViewEngines;
 using Microsoft.Extensions.DependencyInjection;
 using Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Navigations;
 using Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Components.Shared.Brand;
@@ -66,6 +68,8 @@ public class BranchTests : IClassFixture<WebApplicationFactory<Program>>
     {
         Assert.Null(new ApplicationMenuItem("a", "A").GetPartialView());
         Assert.Null(new ApplicationMenuItem("a", "A", customData: "OtherPartial").GetPartialView());
+        Assert.Null(new ApplicationMenuItem("a", "A", customData: 1).GetPartialView());
+        Assert.False(new ViewContext().PartialViewExist(new ApplicationMenuItem("a", "A"), _factory.Services.GetRequiredService<ICompositeViewEngine>()));
         Assert.Equal("FrontMegaMenuPartialX", new ApplicationMenuItem("a", "A", customData: "FrontMegaMenuPartialX").GetPartialView());
 
         var contributor = new TestContributor

@@ -13,8 +13,7 @@ namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Navigations
         /// </summary>
         public static string GetPartialView(this ApplicationMenuItem applicationMenu)
         {
-            // The cast throws if CustomData holds anything that is not a string.
-            var customData = (string)(object)applicationMenu.CustomData;
+            var customData = applicationMenu.CustomData as string;
 
             if (string.IsNullOrWhiteSpace(customData))
             {
@@ -31,9 +30,9 @@ namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Navigations
 
         public static bool PartialViewExist(this ViewContext viewContext, ApplicationMenuItem applicationMenu, ICompositeViewEngine engine)
         {
-            // GetPartialView can return null, and the null view name is then passed straight to
-            // FindView.
-            return engine.FindView(viewContext, GetPartialView(applicationMenu), false).Success;
+            var partialView = GetPartialView(applicationMenu);
+
+            return partialView != null && engine.FindView(viewContext, partialView, false).Success;
         }
     }
 }
