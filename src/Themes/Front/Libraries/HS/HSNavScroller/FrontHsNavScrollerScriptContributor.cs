@@ -1,4 +1,4 @@
-using Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.VolacityAnimate;
+using Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.VelocityAnimate;
 using Volo.Abp.AspNetCore.Mvc.UI.Bundling;
 using Volo.Abp.Modularity;
 
@@ -8,7 +8,7 @@ namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.HS.H
     /// DependsOn bundles the animation script ahead of this one; removing it leaves the nav
     /// scroller without that script.
     /// </summary>
-    [DependsOn(typeof(FrontVolacityAnimateScriptContributor))]
+    [DependsOn(typeof(FrontVelocityAnimateScriptContributor))]
     public class FrontHsNavScrollerScriptContributor : BundleContributor
     {
         public override void ConfigureBundle(BundleConfigurationContext context)

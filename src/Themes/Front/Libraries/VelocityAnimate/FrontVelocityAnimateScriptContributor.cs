@@ -1,8 +1,8 @@
 using Volo.Abp.AspNetCore.Mvc.UI.Bundling;
 
-namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.VolacityAnimate;
+namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Themes.Front.Libraries.VelocityAnimate;
 
-public class FrontVolacityAnimateScriptContributor : BundleContributor
+public class FrontVelocityAnimateScriptContributor : BundleContributor
 {
     /// <summary>
     /// AddIfNotContains keeps velocity from being loaded twice when more than one bundle pulls it
