@@ -22,7 +22,7 @@ namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Navigations
 
             if (customData.Contains("FrontMegaMenuPartial"))
             {
-                return (string)(object)applicationMenu.CustomData;
+                return customData;
             }
 
             return null;
