@@ -54,16 +54,13 @@ public class FrontGlobalStyleContributor : BundleContributor
             .GetRequiredService<ISettingProvider>()
             .GetOrNullAsync(styleSettingName);
 
-        var default_ = FrontStyle.Default.ToString();
-        var style_2 = FrontStyle.Style_2.ToString();
-
         // Names are compared with case ignored, so a setting of "style_2" matches Style_2. Every
         // branch currently returns front.css.
-        if (string.Equals(style, default_, StringComparison.OrdinalIgnoreCase))
+        if (string.Equals(style, FrontStyle.Default.ToString(), StringComparison.OrdinalIgnoreCase))
         {
             return "front.css";
         }
-        else if (string.Equals(style, style_2, StringComparison.OrdinalIgnoreCase))
+        else if (string.Equals(style, FrontStyle.Style_2.ToString(), StringComparison.OrdinalIgnoreCase))
         {
             return "front.css";
         }
