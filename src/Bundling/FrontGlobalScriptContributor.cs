@@ -1,5 +1,3 @@
-using Microsoft.Extensions.DependencyInjection;
-using Microsoft.Extensions.Options;
 using Volo.Abp.AspNetCore.Mvc.UI.Bundling;
 using Volo.Abp.AspNetCore.Mvc.UI.Theme.Shared.Bundling;
 using Volo.Abp.Modularity;
@@ -17,10 +15,6 @@ public class FrontGlobalScriptContributor : BundleContributor
 {
     public override void ConfigureBundle(BundleConfigurationContext context)
     {
-        var options = context.ServiceProvider
-            .GetRequiredService<IOptions<FrontThemeOptions>>()
-            .Value;
-
         // AddIfNotContains keeps the script from being added twice if another contributor has
         // already added it.
         context.Files.AddIfNotContains("/Themes/Front/Global/scripts/theme-core.js");
