@@ -1,7 +1,8 @@
 namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front;
 
 /// <summary>
-/// Options switches for the theme. Nothing shown here reads them.
+/// Option switches for the theme; the global style contributor reads IsDashboardWebsite and
+/// StylePath.
 /// </summary>
 public class FrontThemeOptions
 {
