@@ -15,7 +15,7 @@ using Volo.Abp.UI.Navigation;
 namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Tests;
 
 /// <summary>
-/// The rules and branches that the jobs rest on.
+/// The rules and branches that the features rest on.
 /// </summary>
 public class BranchTests : IClassFixture<WebApplicationFactory<Program>>
 {
@@ -33,7 +33,7 @@ public class BranchTests : IClassFixture<WebApplicationFactory<Program>>
 
     private static List<string> Styles(string html)
     {
-        return JobTests.Files(html, "<link rel=\"stylesheet\" href=\"([^\"]+)\"");
+        return FeatureTests.Files(html, "<link rel=\"stylesheet\" href=\"([^\"]+)\"");
     }
 
     [Fact]
@@ -143,6 +143,6 @@ public class BranchTests : IClassFixture<WebApplicationFactory<Program>>
         Assert.Contains("data-bs-toggle=\"dropdown\">English</a>", html);
         Assert.Equal(
             ["en", "fr", "ar"],
-            JobTests.Files(html, "/Abp/Languages/Switch\\?culture=([a-z]+)"));
+            FeatureTests.Files(html, "/Abp/Languages/Switch\\?culture=([a-z]+)"));
     }
 }

@@ -6,13 +6,13 @@ using Volo.Abp.AspNetCore.Mvc.UI.Theming;
 namespace Renvoria.Abp.AspNetCore.Mvc.UI.Theme.Front.Tests;
 
 /// <summary>
-/// One test for each job, through the example host.
+/// One test for each feature, through the example host.
 /// </summary>
-public class JobTests : IClassFixture<WebApplicationFactory<Program>>
+public class FeatureTests : IClassFixture<WebApplicationFactory<Program>>
 {
     private readonly WebApplicationFactory<Program> _factory;
 
-    public JobTests(WebApplicationFactory<Program> factory)
+    public FeatureTests(WebApplicationFactory<Program> factory)
     {
         _factory = factory;
     }
